@@ -82,7 +82,7 @@ public class GateOut_BaseClass
     public string GetCycleNo(string mContNo, DBMethods DBConnection)
     {
         DataSet ds = new DataSet();
-        int iNo = 0;
+        long iNo = 0;
         string mCycle = "";
 
         string mSQL = "SELECT cycleno from cycle Where containerno='" + SqlText(mContNo) + "' AND Completed = 0";
@@ -92,7 +92,7 @@ public class GateOut_BaseClass
 
         if (ds.Tables["CycleNo"].Rows.Count > 0)
         {
-            iNo = Convert.ToInt32(ds.Tables["CycleNo"].Rows[0]["cycleno"]);
+            iNo = Convert.ToInt64(ds.Tables["CycleNo"].Rows[0]["cycleno"]);
             mCycle = iNo.ToString();
 
         }
