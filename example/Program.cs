@@ -36,7 +36,7 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Example
             GateOut_BaseClass gateOut = new GateOut_BaseClass();
             string cycleNo = gateOut.GetGateOutCycleNo(contNo, pass.scn, db);
             string outwardNo = gateOut.GetOutwardNo(db);
-            string now = DateTime.Now.ToString();
+            string now = DateTime.Now.ToString("s");
 
             GateOut_BaseClass.Outward outward = new GateOut_BaseClass.Outward();
             GateOut_BaseClass.Outward.Entity_FieldName outwardInfo = outward.InitFields();

@@ -67,7 +67,10 @@ public class GateOut_BaseClass
         else
         {
             mCycleNo = GetCycleNo(mContNo, DBConnection);
-            mSQL = "INSERT INTO cycle (cycleno,scn,containerno,datestart,completed) values ('" + SqlText(mCycleNo) + "','" + SqlText(mSCN) + "','" + SqlText(mContNo) + "',GetDate(),0)";
+            if (mCycleNo == "")
+                return mCycleNo;
+            mSQL = "INSERT INTO cycle (cycleno,scn,containerno,datestart,completed) SELECT '" + SqlText(mCycleNo) + "','" + SqlText(mSCN) + "','" + SqlText(mContNo) + "',GetDate(),0" +
+                   " WHERE NOT EXISTS (SELECT cycleno FROM cycle WHERE cycleno='" + SqlText(mCycleNo) + "' AND containerno='" + SqlText(mContNo) + "')";
             Success = DBConnection.DBExecuteNonQuery(mSQL);
             if (Success == false)
             {
@@ -107,7 +110,7 @@ public class GateOut_BaseClass
                 iNo = Convert.ToInt32(ds.Tables["RunningNo"].Rows[0]["cycle"]);
                 if (iNo == 9999)
                 {
-                    iNo = 1;
+                    iNo = 0;
                 }
                 iNo++;
                 mCycle = DateTime.Today.Year.ToString().Substring(2, 2) + DateTime.Today.Month.ToString().PadLeft(2, '0') + DateTime.Today.Day.ToString().PadLeft(2, '0') + iNo;
@@ -137,7 +140,7 @@ public class GateOut_BaseClass
             iNo = Convert.ToInt32(ds.Tables["RunningNo"].Rows[0]["Outward"]);
             if (iNo == 9999)
             {
-                iNo = 1;
+                iNo = 0;
             }
             iNo++;
             moutwardno = DateTime.Today.Year.ToString().Substring(2, 2) + DateTime.Today.Month.ToString().PadLeft(2, '0') + DateTime.Today.Day.ToString().PadLeft(2, '0') + iNo;
@@ -192,7 +195,7 @@ public class ContActivities
 	    bool successFlag=false;
 		
 		string mSQL = "INSERT INTO contActivities(cycleno, scn, containerno, [date], activity, contStatus, [size],  operator, shipAgent, cylocation, remark,contAgent) " + 
-					  " VALUES ('" + SqlText(myInfo.cycleno) + "', '" + SqlText(myInfo.scn) + "','" + SqlText(myInfo.containerno) + "', '" + myInfo.Date + "', '02', '" +
+					  " VALUES ('" + SqlText(myInfo.cycleno) + "', '" + SqlText(myInfo.scn) + "','" + SqlText(myInfo.containerno) + "', '" + myInfo.Date.ToString("s") + "', '02', '" +
 					  SqlText(myInfo.contStatus) + "', '" + SqlText(myInfo.size) + "', '" + SqlText(myInfo.Operator) + "', '" + SqlText(myInfo.shipAgent) + "', '" + SqlText(myInfo.cylocation) + "',  " +
 					  "'Out By Road.  GatePass# "+ SqlText(myInfo.gatepassNo) +"','"  +  SqlText(myInfo.contAgent) + "')";
 
@@ -248,7 +251,7 @@ public class Outward
 
         string mSQL = "INSERT INTO Outward (outwardno, cycleno,containerno, Operator,  contAgent, shipAgent, dateout, location, contStatus, contSize, transMode,scn) " +
                       " VALUES ('" + SqlText(myInfo.outwardno) + "', '" + SqlText(myInfo.cycleno) + "','" + SqlText(myInfo.containerno) + "',  '" + SqlText(myInfo.Operator) + "', '" +  SqlText(myInfo.contAgent) +
-                      "', '" + SqlText(myInfo.shipAgent) + "' ,  '" + myInfo.checkinOn + "', '" + SqlText(myInfo.location) + "', '" + SqlText(myInfo.contStatus) + "', '" + SqlText(myInfo.contSize) + "', 'ROAD','" + SqlText(myInfo.scn) + "')";
+                      "', '" + SqlText(myInfo.shipAgent) + "' ,  '" + myInfo.checkinOn.ToString("s") + "', '" + SqlText(myInfo.location) + "', '" + SqlText(myInfo.contStatus) + "', '" + SqlText(myInfo.contSize) + "', 'ROAD','" + SqlText(myInfo.scn) + "')";
 
         if (!DBConnection.DBExecuteNonQuery(mSQL))
         {

@@ -45,7 +45,7 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass
                             + " WHEN '1' THEN GatePassNo  WHEN '2' THEN GatePassNo2 END IS NULL OR  CASE X.Which WHEN '1'  "
                             + " THEN GatePassNo  WHEN '2' THEN GatePassNo2 END = '') AND (Y.gateType = 'IN') AND "
                             + " (Y.SubmitStatus = 'S') AND  "
-                            + " Convert (varchar, Y.Cont_ETA_Date,101) >= Convert(varchar, GetDate(),101)  "
+                            + " Convert (varchar, Y.Cont_ETA_Date,112) >= Convert(varchar, GetDate(),112)  "
                             + " ORDER BY Y.Cont_ETA_Date ";
                     bln_RtnSts = TableDBAccess.GetTableRecords(GatePass_TableInfo.Transpt_Req, strSQL, ref TableDBDataset);		 
                     
@@ -74,7 +74,7 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass
                     + " WHEN '2' THEN Cont_No2 END IS NOT NULL AND  CASE X.Which WHEN '1'  THEN Cont_No1    WHEN '2' THEN Cont_No2 END <> '') " 
                     + " AND (CASE X.Which WHEN '1' THEN GatePassNo  WHEN '2' THEN GatePassNo2 END IS NULL OR  CASE X.Which WHEN '1'  " 
                     + " THEN GatePassNo  WHEN '2' THEN GatePassNo2 END = '') AND (Y.gateType = 'OUT') AND (Y.SubmitStatus = 'S') AND " 
-                    + " Convert (varchar, Y.Cont_ETA_Date,101) >= Convert(varchar, GetDate(),101)  ORDER BY Y.TicketNo";
+                    + " Convert (varchar, Y.Cont_ETA_Date,112) >= Convert(varchar, GetDate(),112)  ORDER BY Y.TicketNo";
 
             bln_RtnSts = TableDBAccess.GetTableRecords(GatePass_TableInfo.Transpt_Req, strSQL, ref TableDBDataset);		
             if (bln_RtnSts == false) {
@@ -128,7 +128,7 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass
                     + " CASE X.Which WHEN '1'  THEN Cont_No1    WHEN '2' THEN Cont_No2 END <> '') AND (CASE X.Which WHEN '1' THEN GatePassNo  " 
                     + " WHEN '2' THEN GatePassNo2 END IS NULL OR  CASE X.Which WHEN '1'  THEN GatePassNo  " 
                     + " WHEN '2' THEN GatePassNo2 END = '')  AND (Y.gateType = 'OUT') AND (Y.SubmitStatus = 'S') " 
-                    + " AND   Convert (varchar, Y.Cont_ETA_Date,101) >= Convert(varchar, GetDate(),101))T  "
+                    + " AND   Convert (varchar, Y.Cont_ETA_Date,112) >= Convert(varchar, GetDate(),112))T  "
                     + " ON  gp.scn = T.scn and gp.MasterBLNo = T.Book_Ref_No and gp.containerno = T.containerno " 
                     + " where gp.checkedin ='0' and gp.GateType ='OUT' ";
 
@@ -214,8 +214,8 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass
             bool bln_RtnSts = false;
             string strSQL = "";
 
-            strSQL = " SELECT * FROM " + GatePass_TableInfo.Inward + " WHERE inwardno='" + SqlText(inwardno) + "' ";
-            bln_RtnSts = TableDBAccess.GetTableRecords(GatePass_TableInfo.Inward, strSQL, ref TableDBDataset);
+            strSQL = " SELECT * FROM " + GatePass_TableInfo.GatePass + " WHERE inoutwardno='" + SqlText(inwardno) + "' ";
+            bln_RtnSts = TableDBAccess.GetTableRecords(GatePass_TableInfo.GatePass, strSQL, ref TableDBDataset);
 
             if (bln_RtnSts == false)
             {

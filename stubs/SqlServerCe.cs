@@ -98,7 +98,7 @@ namespace System.Data.SqlServerCe
             sql = Regex.Replace(sql, @"\[dbo\]\.", "");
             sql = Regex.Replace(sql, @"^\s*INSERT\s+(?!INTO\b)", "INSERT INTO ", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"GetDate\(\)", "datetime('now','localtime')", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"Convert\s*\(\s*varchar\s*,\s*(.+?)\s*,\s*101\s*\)", "strftime('%m/%d/%Y', $1)", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"Convert\s*\(\s*varchar\s*,\s*(.+?)\s*,\s*112\s*\)", "strftime('%Y%m%d', $1)", RegexOptions.IgnoreCase);
             // a select item "Name = table.column"
             sql = Regex.Replace(sql, @",\s*(\w+)\s*=\s*(\w+\.\w+)\s*,", ", $2 AS $1,");
             // a derived table with a column list: "(SELECT ...) AS X (Which)"

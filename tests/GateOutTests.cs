@@ -19,6 +19,10 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
             Assert.Equal("CONT0000001", cycle["containerno"]);
             Assert.Equal(DateTime.Today, ((DateTime)cycle["datestart"]).Date);
             Assert.Equal(false, cycle["completed"]);
+
+            // the cycle is open now: a second call takes it and records no other
+            Assert.Equal(Today + "1", gateOut.GetGateOutCycleNo("CONT0000001", "SCN1", Db));
+            Assert.Single(Rows("SELECT * FROM cycle").Rows);
         }
 
         [Fact]
@@ -58,8 +62,8 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
         {
             Exec("UPDATE runningno SET cycle = 9999, Outward = 9999");
 
-            Assert.Equal(Today + "2", gateOut.GetCycleNo("CONT0000001", Db));
-            Assert.Equal(Today + "2", gateOut.GetOutwardNo(Db));
+            Assert.Equal(Today + "1", gateOut.GetCycleNo("CONT0000001", Db));
+            Assert.Equal(Today + "1", gateOut.GetOutwardNo(Db));
         }
 
         [Fact]
@@ -97,12 +101,13 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
             info.cylocation = "A0102";
             info.gatepassNo = "GP1";
             info.contAgent = "O'NEIL";
+            info.Date = new DateTime(2026, 1, 9);
 
-            Assert.True(activities.SaveRec(info, Db));
+            Assert.True(DayFirst(() => activities.SaveRec(info, Db)));
 
             DataRow row = Rows("SELECT * FROM contActivities").Rows[0];
             Assert.Equal("2601051", row["cycleno"]);
-            Assert.Equal(DateTime.Today, row["date"]);
+            Assert.Equal(new DateTime(2026, 1, 9), row["date"]);
             Assert.Equal("02", row["activity"]);
             Assert.Equal(20, row["size"]);
             Assert.Equal("A0102", row["cylocation"]);
@@ -119,13 +124,14 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
             info.cycleno = "2601051";
             info.containerno = "CONT0000001";
             info.contSize = "40";
+            info.checkinOn = new DateTime(2026, 1, 9, 14, 5, 0);
 
-            Assert.True(outward.SaveRec(info, Db));
+            Assert.True(DayFirst(() => outward.SaveRec(info, Db)));
 
             DataRow row = Rows("SELECT * FROM Outward").Rows[0];
             Assert.Equal("2601058", row["outwardno"]);
             Assert.Equal("CONT0000001", row["containerno"]);
-            Assert.Equal(info.checkinOn.ToString(), row["dateout"].ToString());
+            Assert.Equal(new DateTime(2026, 1, 9, 14, 5, 0), row["dateout"]);
             Assert.Equal(40, row["contSize"]);
             Assert.Equal("ROAD", row["transMode"]);
         }

@@ -22,11 +22,12 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
             SeedAdvice("T3", "IN", YearAgo, "CONT0000004", null);
             SeedAdvice("T4", "OUT", DateTime.Today, "CONT0000005", null);
             SeedAdvice("T5", "IN", DateTime.Today, "CONT0000006", null, submitStatus: "D");
+            SeedAdvice("T6", "IN", NextJanuary, "CONT0000007", null);
             DataSet ds = new DataSet();
 
             Assert.True(GatePass_LoadTable.GateAdvice_PendingCheckIn(Db, ref ds));
 
-            Assert.Equal(new[] { "CONT0000001/1", "CONT0000003/2" }, Units(ds, "Transpt_Req"));
+            Assert.Equal(new[] { "CONT0000001/1", "CONT0000003/2", "CONT0000007/1" }, Units(ds, "Transpt_Req"));
             Assert.Equal("T2", ds.Tables["Transpt_Req"].Rows[1]["TicketNo"]);
         }
 
@@ -36,11 +37,12 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
             SeedAdvice("T2", "OUT", DateTime.Today, "CONT0000001", "", "CONT0000002", null);
             SeedAdvice("T1", "OUT", YearAgo, "CONT0000003", null);
             SeedAdvice("T3", "IN", DateTime.Today, "CONT0000004", null);
+            SeedAdvice("T4", "OUT", NextJanuary, "CONT0000005", null);
             DataSet ds = new DataSet();
 
             Assert.True(GatePass_LoadTable.GateAdvice_PendingGateOut(Db, ref ds));
 
-            Assert.Equal(new[] { "CONT0000001/1", "CONT0000002/2" }, Units(ds, "Transpt_Req").OrderBy(u => u));
+            Assert.Equal(new[] { "CONT0000001/1", "CONT0000002/2", "CONT0000005/1" }, Units(ds, "Transpt_Req").OrderBy(u => u));
         }
 
         [Fact]
@@ -60,18 +62,21 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
         public void GatePass_PendingGateOut_ListsOutwardPassesNotCheckedIn()
         {
             SeedAdvice("T1", "OUT", DateTime.Today, "CONT0000001", null);
+            SeedAdvice("T5", "OUT", NextJanuary, "CONT0000005", null);
             SeedGatePass("GP1", "CONT0000001", "OUT");
             SeedGatePass("GP2", "CONT0000002", "OUT");
             SeedGatePass("GP3", "CONT0000003", "OUT", checkedIn: true);
             SeedGatePass("GP4", "CONT0000004", "IN");
+            SeedGatePass("GP5", "CONT0000005", "OUT");
             DataSet ds = new DataSet();
 
             Assert.True(GatePass_LoadTable.GatePass_PendingGateOut(Db, ref ds));
 
             DataRow[] rows = ds.Tables["Transpt_Req"].Select("", "gatepassno");
-            Assert.Equal(new object[] { "GP1", "GP2" }, rows.Select(r => r["gatepassno"]));
+            Assert.Equal(new object[] { "GP1", "GP2", "GP5" }, rows.Select(r => r["gatepassno"]));
             Assert.Equal("T1", rows[0]["TicketNo1"]);
             Assert.Equal(DBNull.Value, rows[1]["TicketNo1"]);
+            Assert.Equal("T5", rows[2]["TicketNo1"]);
         }
 
         [Fact]
@@ -113,9 +118,12 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
         }
 
         [Fact]
-        public void InwardAndGatePass_LoadTheInwardRecord()
+        public void InwardAndGatePass_LoadTheirRecordsByInwardNo()
         {
             Exec("INSERT INTO Inward (inwardno) VALUES ('2601041'), ('2601042')");
+            SeedGatePass("GP1", "CONT0000001", "IN");
+            SeedGatePass("GP2", "CONT0000002", "IN");
+            Exec("UPDATE gatepass SET inoutwardno = '2601042' WHERE gatepassno = 'GP2'");
             DataSet inward = new DataSet();
             DataSet gatePass = new DataSet();
 
@@ -123,7 +131,7 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
             Assert.True(GatePass_LoadTable.GatePass(Db, "2601042", ref gatePass));
 
             Assert.Equal("2601041", inward.Tables["Inward"].Rows.Cast<DataRow>().Single()["inwardno"]);
-            Assert.Equal("2601042", gatePass.Tables["Inward"].Rows.Cast<DataRow>().Single()["inwardno"]);
+            Assert.Equal("GP2", gatePass.Tables["gatepass"].Rows.Cast<DataRow>().Single()["gatepassno"]);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.Data.SqlServerCe;
+using System.Globalization;
 using System.IO;
 using SolvoRio.Library.DBLayer;
 using Xunit;
@@ -14,6 +15,7 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
     public abstract class TestDatabase
     {
         protected static readonly string Today = DateTime.Today.ToString("yyMMdd");
+        protected static readonly DateTime NextJanuary = new DateTime(DateTime.Today.Year + 1, 1, 1);
         protected readonly DBMethods Db = new DBMethods(GatePass_TableInfo.SYRITIA_DB);
 
         protected TestDatabase()
@@ -36,6 +38,21 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass.Tests
                     command.Parameters.Add(parameter);
                 }
                 command.ExecuteNonQuery();
+            }
+        }
+
+        // Runs save on a client machine whose dates are written day first.
+        protected static bool DayFirst(Func<bool> save)
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                return save();
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
             }
         }
 
