@@ -278,8 +278,6 @@ public class ContCurrentCY
 
 		//Transfer to ContCurrentCY History
 
-		DataSet ds = new DataSet();
-		
 		string SQL = "Insert  contCurrentCYHis  SELECT  inwardno, cycleno, scn, containerno, operator, contAgent, shipAgent, status, mode,  " +
 					"[size], tonnage, cylocation, phyLocationRight, phyLocationLeft, dgclass, imo, unno, temperatures, transhipment, custom, restow, sealno, datein " +
 					" FROM contCurrentCY where containerno ='" + SqlText(mContNo) + "' and  cycleno='"+ SqlText(mCycleNo)+"' " ;
