@@ -65,8 +65,8 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass
 		partial void OnphysicalRightChanged();
 		partial void OnphysicalLeftChanging(string value);
 		partial void OnphysicalLeftChanged();
-		partial void Oncylocation1Changing(string value);
-		partial void Oncylocation1Changed();
+		partial void OncylocationChanging(string value);
+		partial void OncylocationChanged();
 		#endregion
 
 		
@@ -326,11 +326,11 @@ namespace SolvoRio.SyriTia.GatePass_BaseClass
             {
                 if ((this._cylocation != value))
                 {
-                    this.Oncylocation1Changing(value);
+                    this.OncylocationChanging(value);
                     this.SendPropertyChanging();
                     this._cylocation = value;
                     this.SendPropertyChanged("cylocation");
-                    this.Oncylocation1Changed();
+                    this.OncylocationChanged();
                 }
             }
         }
